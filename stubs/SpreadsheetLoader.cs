@@ -1,0 +1,58 @@
+// Shared by the Koogra and ExcelLibrary stand-ins: both hand the reading of .xlsx and .xls files
+// on to the served package ExcelDataReader.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using ExcelDataReader;
+
+namespace Stubs
+{
+    internal static class SpreadsheetLoader
+    {
+        /// <summary>
+        /// Every worksheet of the file, each a list of rows, each row the text of its cells with
+        /// null for an empty cell. The text is made from a cell's value and its number format.
+        /// </summary>
+        public static List<List<string[]>> Load(string path, Func<Stream, IExcelDataReader> open, Func<object, string, string> toText)
+        {
+            List<List<string[]>> sheets = new List<List<string[]>>();
+            using (Stream stream = File.OpenRead(path))
+            using (IExcelDataReader reader = open(stream))
+            {
+                do
+                {
+                    List<string[]> rows = new List<string[]>();
+                    while (reader.Read())
+                    {
+                        string[] cells = new string[reader.FieldCount];
+                        for (int i = 0; i < cells.Length; i++)
+                        {
+                            object value = reader.GetValue(i);
+                            cells[i] = value == null ? null : toText(value, reader.GetNumberFormatString(i));
+                        }
+                        rows.Add(cells);
+                    }
+                    sheets.Add(rows);
+                }
+                while (reader.NextResult());
+            }
+            return sheets;
+        }
+
+        /// <summary>
+        /// The index of the first cell that is not empty, or -1.
+        /// </summary>
+        public static int First(string[] cells)
+        {
+            return Array.FindIndex(cells, cell => cell != null);
+        }
+
+        /// <summary>
+        /// The index of the last cell that is not empty, or -1.
+        /// </summary>
+        public static int Last(string[] cells)
+        {
+            return Array.FindLastIndex(cells, cell => cell != null);
+        }
+    }
+}
