@@ -1,9 +1,12 @@
 // Shared by the Koogra and ExcelLibrary stand-ins: both hand the reading of .xlsx and .xls files
-// on to the served package ExcelDataReader.
+// on to the served package ExcelDataReader, and a cell's text is its value formatted by its number
+// format with ExcelNumberFormat.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using ExcelDataReader;
+using ExcelNumberFormat;
 
 namespace Stubs
 {
@@ -11,9 +14,9 @@ namespace Stubs
     {
         /// <summary>
         /// Every worksheet of the file, each a list of rows, each row the text of its cells with
-        /// null for an empty cell. The text is made from a cell's value and its number format.
+        /// null for an empty cell, else the text the cell shows.
         /// </summary>
-        public static List<List<string[]>> Load(string path, Func<Stream, IExcelDataReader> open, Func<object, string, string> toText)
+        public static List<List<string[]>> Load(string path, Func<Stream, IExcelDataReader> open)
         {
             List<List<string[]>> sheets = new List<List<string[]>>();
             using (Stream stream = File.OpenRead(path))
@@ -28,7 +31,7 @@ namespace Stubs
                         for (int i = 0; i < cells.Length; i++)
                         {
                             object value = reader.GetValue(i);
-                            cells[i] = value == null ? null : toText(value, reader.GetNumberFormatString(i));
+                            cells[i] = value == null ? null : Format(value, reader.GetNumberFormatString(i));
                         }
                         rows.Add(cells);
                     }
@@ -37,6 +40,12 @@ namespace Stubs
                 while (reader.NextResult());
             }
             return sheets;
+        }
+
+        private static string Format(object value, string numberFormat)
+        {
+            NumberFormat format = new NumberFormat(numberFormat ?? "General");
+            return format.IsValid ? format.Format(value, CultureInfo.CurrentCulture) : Convert.ToString(value, CultureInfo.CurrentCulture);
         }
 
         /// <summary>

@@ -1,9 +1,8 @@
 // Stand-in for the ExcelLibrary library (ExcelLibrary.SpreadSheet), which no registry here serves:
 // written from how src/ calls it, with only the members that src/ uses. The reading is handed on
-// to ExcelDataReader.
+// to ExcelDataReader (see SpreadsheetLoader).
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using ExcelDataReader;
 using Stubs;
@@ -19,8 +18,7 @@ namespace ExcelLibrary.SpreadSheet
         /// </summary>
         public static Workbook Load(string path)
         {
-            var sheets = SpreadsheetLoader.Load(path, stream => ExcelReaderFactory.CreateReader(stream),
-                (value, numberFormat) => Convert.ToString(value, CultureInfo.CurrentCulture));
+            var sheets = SpreadsheetLoader.Load(path, stream => ExcelReaderFactory.CreateReader(stream));
             return new Workbook { Worksheets = sheets.Select(rows => new Worksheet(rows)).ToList() };
         }
     }

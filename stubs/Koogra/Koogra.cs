@@ -1,12 +1,9 @@
 // Stand-in for the Koogra library (Net.SourceForge.Koogra), which no registry here serves: written
 // from how src/ calls it, with only the members that src/ uses. The reading is handed on to
-// ExcelDataReader, and a cell's text is formatted by its number format with ExcelNumberFormat.
-using System;
+// ExcelDataReader (see SpreadsheetLoader).
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using ExcelDataReader;
-using ExcelNumberFormat;
 using Stubs;
 
 namespace Net.SourceForge.Koogra
@@ -18,7 +15,7 @@ namespace Net.SourceForge.Koogra
         /// </summary>
         public static ExcelWorkbook GetExcel2007Reader(string path)
         {
-            return new ExcelWorkbook(SpreadsheetLoader.Load(path, stream => ExcelReaderFactory.CreateOpenXmlReader(stream), Format));
+            return new ExcelWorkbook(SpreadsheetLoader.Load(path, stream => ExcelReaderFactory.CreateOpenXmlReader(stream)));
         }
 
         /// <summary>
@@ -26,13 +23,7 @@ namespace Net.SourceForge.Koogra
         /// </summary>
         public static ExcelWorkbook GetExcelBIFFReader(string path)
         {
-            return new ExcelWorkbook(SpreadsheetLoader.Load(path, stream => ExcelReaderFactory.CreateBinaryReader(stream), Format));
-        }
-
-        private static string Format(object value, string numberFormat)
-        {
-            NumberFormat format = new NumberFormat(numberFormat ?? "General");
-            return format.IsValid ? format.Format(value, CultureInfo.CurrentCulture) : Convert.ToString(value, CultureInfo.CurrentCulture);
+            return new ExcelWorkbook(SpreadsheetLoader.Load(path, stream => ExcelReaderFactory.CreateBinaryReader(stream)));
         }
     }
 
