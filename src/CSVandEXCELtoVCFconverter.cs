@@ -169,6 +169,8 @@ namespace CSVandEXCELtoVCFconverter
                     zipCode = GetRowValue(row, s_Options.Mapping[i].Key);
                 else if (s_Options.Mapping[i].Value == "Country")
                     country = GetRowValue(row, s_Options.Mapping[i].Key);
+                else if (s_Options.Mapping[i].Value == "Region")
+                    region = GetRowValue(row, s_Options.Mapping[i].Key);
                 else if (s_Options.Mapping[i].Value == "JobTitle")
                     jobTitle = GetRowValue(row, s_Options.Mapping[i].Key);
                 else if (s_Options.Mapping[i].Value == "Department")
@@ -298,12 +300,14 @@ namespace CSVandEXCELtoVCFconverter
 
         public static void ConvertToSingleVCF(string file, VcfConvertOptions options)
         {
-            
+            options.Multiple = false;
+            ConvertToVCF(file, options);
         }
 
         public static void ConvertToMultipleVCF(string file, VcfConvertOptions options)
         {
-            
+            options.Multiple = true;
+            ConvertToVCF(file, options);
         }
 
     
@@ -331,15 +335,15 @@ namespace CSVandEXCELtoVCFconverter
                 var obj = Workbook.Load(file);
                 var sheet = obj.Worksheets[0];
                 var firstRow = sheet.Cells.GetRow(sheet.Cells.FirstRowIndex);
-                for (int i = firstRow.FirstColIndex; i < firstRow.LastColIndex; i++)
+                for (int i = firstRow.FirstColIndex; i <= firstRow.LastColIndex; i++)
                 {
                     m_Headers.Add(firstRow.GetCell(i).StringValue);
                 }
-                for (int i = sheet.Cells.FirstRowIndex + 1; i < sheet.Cells.LastRowIndex; i++)
+                for (int i = sheet.Cells.FirstRowIndex + 1; i <= sheet.Cells.LastRowIndex; i++)
                 {
                     List<string> row = new List<string>();
                     var rw = sheet.Cells.GetRow(i);
-                    for (int j = rw.FirstColIndex; j < rw.LastColIndex; j++)
+                    for (int j = rw.FirstColIndex; j <= rw.LastColIndex; j++)
                     {
                         row.Add(rw.GetCell(j).StringValue);
                     }
@@ -389,11 +393,11 @@ namespace CSVandEXCELtoVCFconverter
                 var reader = Net.SourceForge.Koogra.WorkbookFactory.GetExcel2007Reader(file);
                 var sheet = reader.Worksheets.GetWorksheetByIndex(0);
                 var firstRow = sheet.Rows.GetRow(sheet.FirstRow);
-                for (uint i = sheet.FirstCol; i < sheet.LastCol; i++)
+                for (uint i = sheet.FirstCol; i <= sheet.LastCol; i++)
                 {
                     m_Headers.Add(firstRow.GetCell(i).GetFormattedValue());
                 }
-                for (uint i = sheet.FirstRow + 1; i < sheet.LastRow; i++)
+                for (uint i = sheet.FirstRow + 1; i <= sheet.LastRow; i++)
                 {
                     
                     List<string> row = new List<string>();
@@ -401,13 +405,12 @@ namespace CSVandEXCELtoVCFconverter
                     // Missing rows are skipped, so row positions in Rows can differ from the row
                     // numbers in the worksheet.
                     if (rw == null) continue;
-                    for (uint j = sheet.FirstCol; j < sheet.LastCol; j++)
+                    for (uint j = sheet.FirstCol; j <= sheet.LastCol; j++)
                     {
                         var v = rw.GetCell(j);
-                        // Missing cells are skipped rather than padded. Later values then shift
-                        // left, so they no longer line up with Headers.
-                        if (v == null) continue;
-                        row.Add(v.GetFormattedValue());
+                        // A missing cell stands as an empty string, so later values stay under
+                        // their own headers.
+                        row.Add(v == null ? string.Empty : v.GetFormattedValue());
                     }
                     m_Rows.Add(row);
                 }
@@ -417,21 +420,20 @@ namespace CSVandEXCELtoVCFconverter
                 var reader = Net.SourceForge.Koogra.WorkbookFactory.GetExcelBIFFReader(file);
                 var sheet = reader.Worksheets.GetWorksheetByIndex(0);
                 var firstRow = sheet.Rows.GetRow(sheet.FirstRow);
-                for (uint i = sheet.FirstCol; i < sheet.LastCol; i++)
+                for (uint i = sheet.FirstCol; i <= sheet.LastCol; i++)
                 {
                     m_Headers.Add(firstRow.GetCell(i).GetFormattedValue());
                 }
-                for (uint i = sheet.FirstRow + 1; i < sheet.LastRow; i++)
+                for (uint i = sheet.FirstRow + 1; i <= sheet.LastRow; i++)
                 {
                     
                     List<string> row = new List<string>();
                     var rw = sheet.Rows.GetRow(i);
                     if (rw == null) continue;
-                    for (uint j = sheet.FirstCol; j < sheet.LastCol; j++)
+                    for (uint j = sheet.FirstCol; j <= sheet.LastCol; j++)
                     {
                         var v = rw.GetCell(j);
-                        if (v == null) continue;
-                        row.Add(v.GetFormattedValue());
+                        row.Add(v == null ? string.Empty : v.GetFormattedValue());
                     }
                     m_Rows.Add(row);
                 }
