@@ -191,8 +191,9 @@ namespace CSVandEXCELtoVCFconverter
 
 
 
-            // The card always has one address, one work email and three telephone entries, even
-            // when their values are empty. The empty collections are filled in here so that none
+            // The card always has one address, one work email, four telephone entries and one
+            // child relation, even when their values are empty. A State fills the address region
+            // when no Region is mapped. The empty collections are filled in here so that none
             // of these properties is left null.
             var vCard = new VCard
             {
@@ -201,8 +202,10 @@ namespace CSVandEXCELtoVCFconverter
                     new MixERP.Net.VCards.Models.Address
                     {
                         Country = country,
+                        ExtendedAddress = office,
+                        Locality = city,
                         PostalCode = zipCode,
-                        Region = region,
+                        Region = string.IsNullOrEmpty(region) ? state : region,
                         Street = street
                     }
                 },
@@ -225,12 +228,17 @@ namespace CSVandEXCELtoVCFconverter
                 NickName = nickName,
                 Organization = company,
                 OrganizationalUnit = department,
-                Relations = new MixERP.Net.VCards.Models.Relation[0],
+                Relations = new[]
+                {
+                    new MixERP.Net.VCards.Models.Relation {Name = children, Type = RelationType.Child}
+                },
+                Role = jobTitle,
                 Telephones = new[]
                 {
                     new MixERP.Net.VCards.Models.Telephone() {Number = cellPhone},
                     new MixERP.Net.VCards.Models.Telephone() {Number = mobile},
                     new MixERP.Net.VCards.Models.Telephone() {Number = phone, Type = TelephoneType.Work},
+                    new MixERP.Net.VCards.Models.Telephone() {Number = fax, Type = TelephoneType.Fax},
                 },
                 Title = title,
                 
@@ -314,7 +322,7 @@ namespace CSVandEXCELtoVCFconverter
     }
     /// <summary>
     /// The first row of the first worksheet gives the headers, and each following row becomes a
-    /// list of cell strings.
+    /// list of the cell strings under those headers.
     /// </summary>
     public class Sheet
     {
@@ -343,7 +351,7 @@ namespace CSVandEXCELtoVCFconverter
                 {
                     List<string> row = new List<string>();
                     var rw = sheet.Cells.GetRow(i);
-                    for (int j = rw.FirstColIndex; j <= rw.LastColIndex; j++)
+                    for (int j = firstRow.FirstColIndex; j <= firstRow.LastColIndex; j++)
                     {
                         row.Add(rw.GetCell(j).StringValue);
                     }
@@ -395,7 +403,7 @@ namespace CSVandEXCELtoVCFconverter
                 var firstRow = sheet.Rows.GetRow(sheet.FirstRow);
                 for (uint i = sheet.FirstCol; i <= sheet.LastCol; i++)
                 {
-                    m_Headers.Add(firstRow.GetCell(i).GetFormattedValue());
+                    m_Headers.Add(firstRow.GetCell(i)?.GetFormattedValue() ?? string.Empty);
                 }
                 for (uint i = sheet.FirstRow + 1; i <= sheet.LastRow; i++)
                 {
@@ -422,7 +430,7 @@ namespace CSVandEXCELtoVCFconverter
                 var firstRow = sheet.Rows.GetRow(sheet.FirstRow);
                 for (uint i = sheet.FirstCol; i <= sheet.LastCol; i++)
                 {
-                    m_Headers.Add(firstRow.GetCell(i).GetFormattedValue());
+                    m_Headers.Add(firstRow.GetCell(i)?.GetFormattedValue() ?? string.Empty);
                 }
                 for (uint i = sheet.FirstRow + 1; i <= sheet.LastRow; i++)
                 {

@@ -32,12 +32,20 @@ namespace CSVandEXCELtoVCFconverter
                 BTN_inputnext.Enabled = false;
                 pictureBox2.Enabled = pictureBox2.Visible = true;
                 // Loading the sheet runs off the UI thread so the loading picture keeps animating.
-                // The Next button stays disabled until m_Sheet is set and the list is filled.
-                await Task.Run(async () =>
+                // The Next button stays disabled until m_Sheet is set and the list is filled. A file
+                // that cannot be read is reported, and the sheet loaded before it stays.
+                try
                 {
-                    m_Sheet = new Sheet2(_dialog.FileName);
-                    UpdateInputViewList();
-                });
+                    await Task.Run(async () =>
+                    {
+                        m_Sheet = new Sheet2(_dialog.FileName);
+                        UpdateInputViewList();
+                    });
+                }
+                catch (Exception _exception)
+                {
+                    MessageBox.Show(_exception.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
                 BTN_inputnext.Enabled = true;
                 pictureBox2.Enabled = pictureBox2.Visible = false;
             }
@@ -172,14 +180,23 @@ namespace CSVandEXCELtoVCFconverter
             };
 
             pictureBox3.Enabled = pictureBox3.Visible = true;
-            // The conversion and the message box both run on a worker thread. The busy picture is
-            // hidden only after the whole task, including the message box, has finished.
-            await Task.Run(async () =>
+            // The output path is read here, on the UI thread. The conversion and the message box
+            // both run on a worker thread, and a conversion that fails is reported. The busy picture
+            // is hidden only after the whole task, including the message box, has finished.
+            string _file = TXTB_outputfile.Text;
+            try
             {
-                Converter.ConvertToVCF(TXTB_outputfile.Text, options);
+                await Task.Run(async () =>
+                {
+                    Converter.ConvertToVCF(_file, options);
 
-                MessageBox.Show("Conversion completed successfully.", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            });
+                    MessageBox.Show("Conversion completed successfully.", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                });
+            }
+            catch (Exception _exception)
+            {
+                MessageBox.Show(_exception.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             pictureBox3.Enabled = pictureBox3.Visible = false;
         }
 
@@ -287,8 +304,11 @@ namespace CSVandEXCELtoVCFconverter
                 DD_excelfield.Items.Add(m_Sheet.Headers[i]);
             }
 
-            // Selecting index 0 fails if the sheet has no headers.
-            DD_excelfield.SelectedIndex = 0;
+            // The first column is selected only when the sheet has headers.
+            if (DD_excelfield.Items.Count > 0)
+            {
+                DD_excelfield.SelectedIndex = 0;
+            }
         }
 
         private void UpdateMappingListView()

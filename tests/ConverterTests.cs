@@ -85,21 +85,22 @@ namespace CSVandEXCELtoVCFconverter.Tests
         {
             string _csv = string.Join(",", Converter.VCardsFields) + "\n" +
                 "a@example.org,Acme,555-1,555-2,http://www.acme.example/about,555-3,Anna Berg,Annie,Dr,Anna,Maria,Berg," +
-                "Main St 1,Lund,SK,22100,Sweden,Skane,Engineer,Research,HQ,Female,1990-05-17,2015-06-20,2,555-4\n";
+                "Main St 1,Lund,SK,22100,Sweden,Skane,Engineer,Research,HQ,Female,1990-05-17,2015-06-20,Tom,555-4\n";
             string[] _mapping = Converter.VCardsFields.Select(field => field + "=" + field).ToArray();
 
             Assert.Equal(
-                "BEGIN:VCARD\r\nVERSION:4.0\r\nN:Berg;Anna;Maria;;\r\nFN:Anna Berg\r\nNICKNAME:Annie\r\nTITLE:Dr\r\n" +
+                "BEGIN:VCARD\r\nVERSION:4.0\r\nN:Berg;Anna;Maria;;\r\nFN:Anna Berg\r\nNICKNAME:Annie\r\nTITLE:Dr\r\nROLE:Engineer\r\n" +
                 "ORG:Acme;Research\r\nBDAY:19900517\r\nANNIVERSARY:20150620\r\nGENDER:F\r\n" +
-                "TEL:555-2\r\nTEL:555-4\r\nTEL;TYPE=work:555-1\r\nEMAIL;TYPE=work,internet:a@example.org\r\n" +
-                "ADR:;;Main St 1;;Skane;22100;Sweden\r\nURL:www.acme.example\r\nEND:VCARD\r\n",
+                "TEL:555-2\r\nTEL:555-4\r\nTEL;TYPE=work:555-1\r\nTEL;TYPE=fax:555-3\r\nEMAIL;TYPE=work,internet:a@example.org\r\n" +
+                "ADR:;HQ;Main St 1;Lund;Skane;22100;Sweden\r\nURL:www.acme.example\r\nRELATED;TYPE=child;VALUE=text:Tom\r\nEND:VCARD\r\n",
                 Convert(Options(_csv, 40, _mapping)));
 
-            // Of two pairs naming one field the later wins, and a header the sheet lacks gives an
-            // empty value.
-            string _text = Convert(Options(_csv, 40, _mapping.Concat(new[] { "LastName=FirstName", "Missing=NickName" }).ToArray()));
+            // Of two pairs naming one field the later wins, a header the sheet lacks gives an empty
+            // value, and State fills the region when Region is empty.
+            string _text = Convert(Options(_csv, 40, _mapping.Concat(new[] { "LastName=FirstName", "Missing=NickName", "Missing=Region" }).ToArray()));
 
             Assert.Contains("\r\nN:Berg;Berg;Maria;;\r\n", _text);
+            Assert.Contains(";Lund;SK;22100;", _text);
             Assert.DoesNotContain("NICKNAME", _text);
         }
 

@@ -91,6 +91,40 @@ namespace CSVandEXCELtoVCFconverter.Tests
         }
 
         [Fact]
+        public void AFailedConvertIsReportedAndHidesTheBusyPicture()
+        {
+            using (MainForm _form = new MainForm())
+            using (Timer _closer = new Timer { Interval = 100 })
+            {
+                _form.Show();
+                int _shown = 0;
+                _closer.Tick += (sender, e) =>
+                {
+                    foreach (Form _box in Application.OpenForms.Cast<Form>().Where(form => form != _form).ToList())
+                    {
+                        _shown++;
+                        _box.Close();
+                    }
+                };
+                _closer.Start();
+
+                // No file loaded and no output path chosen.
+                Click(_form, "BTN_inputnext");
+                Click(_form, "BTN_mappingnext");
+                Click(_form, "BTN_convert");
+                PictureBox _busy = Get<PictureBox>(_form, "pictureBox3");
+                for (int i = 0; i < 50 && (_busy.Visible || _shown == 0); i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
+                }
+
+                Assert.False(_busy.Visible);
+                Assert.Equal(1, _shown);
+            }
+        }
+
+        [Fact]
         public void AutoMapPairsEachHeaderEqualToAFieldNameIgnoringCase()
         {
             using (MainForm _form = new MainForm())

@@ -4,7 +4,7 @@ using Xunit;
 namespace CSVandEXCELtoVCFconverter.Tests
 {
     /// <summary>
-    /// The fixtures in data/ hold one sheet of three contacts; Bo has no email.
+    /// The contacts fixtures in data/ hold one sheet of three contacts; Bo has no email.
     /// </summary>
     public class SheetTests
     {
@@ -34,6 +34,20 @@ namespace CSVandEXCELtoVCFconverter.Tests
             Sheet _sheet = new Sheet(TestFiles.Fixture("contacts.xls"));
 
             AssertContacts(_sheet.Headers, _sheet.Rows);
+        }
+
+        [Theory]
+        [InlineData("gaps.xlsx")]
+        [InlineData("gaps.xls")]
+        public void ABlankHeaderOrFirstCellKeepsEveryValueUnderItsHeader(string name)
+        {
+            Sheet2 _sheet2 = new Sheet2(TestFiles.Fixture(name));
+            Sheet _sheet = new Sheet(TestFiles.Fixture(name));
+
+            Assert.Equal(new[] { "FirstName", "", "Email" }, _sheet2.Headers);
+            Assert.Equal(new[] { "", "Berg", "anna@example.org" }, Assert.Single(_sheet2.Rows));
+            Assert.Equal(new[] { "FirstName", "", "Email" }, _sheet.Headers);
+            Assert.Equal(new[] { "", "Berg", "anna@example.org" }, Assert.Single(_sheet.Rows));
         }
     }
 }

@@ -9,7 +9,9 @@ namespace MixERP.Net.VCards.Models
     /// </summary>
     public class Address
     {
+        public string ExtendedAddress { get; set; }
         public string Street { get; set; }
+        public string Locality { get; set; }
         public string Region { get; set; }
         public string PostalCode { get; set; }
         public string Country { get; set; }
@@ -48,9 +50,11 @@ namespace MixERP.Net.VCards.Models
     }
 
     /// <summary>
-    /// A related person; src/ only ever gives an empty list of them.
+    /// A related person by name, written as RELATED with its type.
     /// </summary>
     public class Relation
     {
+        public string Name { get; set; }
+        public RelationType Type { get; set; }
     }
 }

@@ -25,6 +25,7 @@ namespace MixERP.Net.VCards.Serializer
             text.Append("FN:" + Escape(card.FormattedName) + "\r\n");
             Line(text, "NICKNAME", Escape(card.NickName));
             Line(text, "TITLE", Escape(card.Title));
+            Line(text, "ROLE", Escape(card.Role));
             if (!string.IsNullOrEmpty(card.Organization) || !string.IsNullOrEmpty(card.OrganizationalUnit))
             {
                 Line(text, "ORG", Escape(card.Organization) + ";" + Escape(card.OrganizationalUnit));
@@ -54,10 +55,11 @@ namespace MixERP.Net.VCards.Serializer
             }
             foreach (var address in card.Addresses ?? Enumerable.Empty<Models.Address>())
             {
-                string[] parts = { Escape(address.Street), Escape(address.Region), Escape(address.PostalCode), Escape(address.Country) };
+                string[] parts = { Escape(address.ExtendedAddress), Escape(address.Street), Escape(address.Locality),
+                    Escape(address.Region), Escape(address.PostalCode), Escape(address.Country) };
                 if (parts.Any(part => part.Length > 0))
                 {
-                    Line(text, "ADR", ";;" + parts[0] + ";;" + string.Join(";", parts.Skip(1)));
+                    Line(text, "ADR", ";" + string.Join(";", parts));
                 }
             }
 
@@ -73,6 +75,13 @@ namespace MixERP.Net.VCards.Serializer
             foreach (Uri uri in card.CalendarUserAddresses ?? Enumerable.Empty<Uri>())
             {
                 Line(text, "CALADRURI", uri.ToString());
+            }
+
+            // RELATED is vCard 4.0's; earlier versions get X-RELATED.
+            foreach (var relation in card.Relations ?? Enumerable.Empty<Models.Relation>())
+            {
+                Line(text, (version == VCardVersion.V4_0 ? "RELATED" : "X-RELATED") + Types(relation.Type, version) + ";VALUE=text",
+                    Escape(relation.Name));
             }
 
             Line(text, "END", "VCARD");

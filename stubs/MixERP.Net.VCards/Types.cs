@@ -34,7 +34,17 @@ namespace MixERP.Net.VCards.Types
     [Flags]
     public enum TelephoneType
     {
-        Work = 1
+        Work = 1,
+        Fax = 2
+    }
+
+    /// <summary>
+    /// How a related person is related to the contact.
+    /// </summary>
+    [Flags]
+    public enum RelationType
+    {
+        Child = 1
     }
 
     /// <summary>

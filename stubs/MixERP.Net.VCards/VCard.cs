@@ -29,6 +29,7 @@ namespace MixERP.Net.VCards
         public string FormattedName { get; set; }
         public string NickName { get; set; }
         public string Title { get; set; }
+        public string Role { get; set; }
         public string Organization { get; set; }
         public string OrganizationalUnit { get; set; }
         public Gender Gender { get; set; }
